@@ -5,11 +5,7 @@ namespace zadacha
     public class Dvizhenie
     {
         private const double g = 9.8;
-        /// <summary>
-        /// Pi to four places, so a 90 degree input gives a sine slightly below 1 and results can
-        /// differ in the second decimal.
-        /// </summary>
-        private const double pi = 3.1415;
+        private const double pi = Math.PI;
         public const string rezult1 = "Максимальное время полета T max=";
 
         public const string rezult2 = "Максимальная высота H max";
