@@ -7,7 +7,7 @@ namespace zadacha
         [Fact]
         public void vremyaT()
         {
-            Assert.Equal(10.2, Dvizhenie.vremyaT(100, 30, 0.1));
+            Assert.Equal(144.31, Dvizhenie.vremyaT(1000, 45, 0.1));
         }
 
         [Fact]
